@@ -17,8 +17,7 @@ namespace TelerikMvcApplication1.Controllers
         public ActionResult PopUp()
         {
             // A fresh TestItem has no selected item, so the pop-up opens with nothing chosen.
-            TestItem pupItem = new TestItem();
-            return this.PartialView(pupItem);
+            return this.PartialView(new TestItem());
         }
     }
 }
